@@ -64,9 +64,9 @@ namespace Item_List_managemnt
         public productDisplayForm()
         {
             InitializeComponent();
-            // An absolute path to the .mdb file; the ACE 12.0 OLE DB provider must be installed
-            // for Open to succeed.
-            viewCon.ConnectionString = @"Provider = Microsoft.ACE.OLEDB.12.0; Data Source = C:\VS Project\Item List managemnt\Item List managemnt\bin\Release\Data Base\addNewProduct.mdb"; 
+            // The .mdb file in the program's folder, relative to the working directory; the ACE 12.0
+            // OLE DB provider must be installed for Open to succeed.
+            viewCon.ConnectionString = @"Provider = Microsoft.ACE.OLEDB.12.0; Data Source = Data Base\addNewProduct.mdb"; 
         }
 
         private void productDisplayForm_Load(object sender, EventArgs e)
@@ -176,10 +176,9 @@ namespace Item_List_managemnt
                 viewCmd.Parameters.AddWithValue("@prCode", this.comboBox1.Text);
                 viewCmd.ExecuteNonQuery();
                 MessageBox.Show("Product data deleted");
-                // Refresh only repaints the grid. The grid still holds the DataTable filled at
-                // load, so the deleted row stays visible until that table is filled again.
-                inventoryGridView.Refresh();
                 viewCon.Close();
+                comboBox1.Items.Clear();
+                productDisplayForm_Load(sender, e);
             }
             catch (Exception ex)
             {
@@ -225,7 +224,10 @@ namespace Item_List_managemnt
         {
             PrintDialog pPd = new PrintDialog();
             pPd.Document = printpProductDocument;
-            pPd.ShowDialog();
+            if (pPd.ShowDialog() == DialogResult.OK)
+            {
+                printpProductDocument.Print();
+            }
         }
 
         private void productDisplayPanel_BG_MouseDown(object sender, MouseEventArgs e)
