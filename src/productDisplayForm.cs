@@ -584,6 +584,9 @@ namespace Item_List_managemnt
             // delete_toolTip
             // 
             this.delete_toolTip.AutomaticDelay = 0;
+            // AutomaticDelay = 0 also sets AutoPopDelay to 0, which Mono's ToolTip timer refuses
+            // with an exception once the tip pops up.
+            this.delete_toolTip.AutoPopDelay = 5000;
             this.delete_toolTip.ShowAlways = true;
             this.delete_toolTip.UseFading = false;
             // 
