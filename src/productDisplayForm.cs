@@ -171,11 +171,9 @@ namespace Item_List_managemnt
                 string sql = "Delete from tbl_addProduct where prCode = ? ";
                 viewCmd.CommandText = sql;
                 // The delete uses whatever text the combo box holds, including typed text or its
-                // initial prompt. A code that matches no row deletes nothing but still shows the
-                // message.
+                // initial prompt. A code that matches no row deletes nothing and says so.
                 viewCmd.Parameters.AddWithValue("@prCode", this.comboBox1.Text);
-                viewCmd.ExecuteNonQuery();
-                MessageBox.Show("Product data deleted");
+                MessageBox.Show(viewCmd.ExecuteNonQuery() > 0 ? "Product data deleted" : "No product has this code");
                 viewCon.Close();
                 comboBox1.Items.Clear();
                 productDisplayForm_Load(sender, e);
@@ -218,6 +216,7 @@ namespace Item_List_managemnt
             productList = new Bitmap(this.inventoryGridView.Width, this.inventoryGridView.Height);
             inventoryGridView.DrawToBitmap(productList, new Rectangle(0, 0, this.inventoryGridView.Width, this.inventoryGridView.Height));
             e.Graphics.DrawImage(productList, 0, 0);
+            productList.Dispose();
         }
 
         private void printProductBtn_Click(object sender, EventArgs e)
