@@ -235,9 +235,8 @@ namespace Item_List_managemnt
             {
                 productDisplayForm.ReleaseCapture();
                 // ReleaseCapture comes first so the panel gives up the mouse. Windows then treats
-                // the press as a click on a title bar (0xA1 and 0x2 match WM_NCLBUTTONDOWN and
-                // HT_CAPTION above), so the borderless window follows the drag.
-                productDisplayForm.SendMessage(Handle, 0xA1, 0x2, 0);
+                // the press as a click on a title bar, so the borderless window follows the drag.
+                productDisplayForm.SendMessage(Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
             }
         }
 
